@@ -1,0 +1,8 @@
+using System.CommandLine;
+
+namespace BluetoothAnalyzerCli;
+
+internal interface ICliCommand
+{
+    void Setup(Command root, ICliConfig config);
+}

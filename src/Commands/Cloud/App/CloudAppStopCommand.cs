@@ -1,0 +1,39 @@
+using System.CommandLine;
+using System.CommandLine.Invocation;
+using BluetoothAnalyzerCli.Misc;
+using BluetoothAnalyzerCli.Misc.Output;
+
+namespace BluetoothAnalyzerCli.Commands.Cloud.App;
+
+public class CloudAppStopCommand : ICliCommand
+{
+    public void Setup(Command root, ICliConfig config)
+    {
+        var commandStart = new Command("stop", "Stop a running cloud app instance")
+        {
+            Handler = CommandHandler.Create((CliCommonArgs common, string serverUrl, string instanceId) =>
+            {
+                try
+                {
+                    CloudAppClient.StopInstance(new Uri(serverUrl), instanceId);
+
+                    return 0;
+                }
+                catch (Exception exc)
+                {
+                    ConsoleExt.WriteException(common.Console, exc);
+                    return 1;
+                }
+            })
+        };
+
+        commandStart.AddArgument(new Argument<string>(() => CliAppParams.CloudInstanceId)
+        {
+            Name = "instance-id",
+            Description = "Instance ID of the cloud app",
+            Arity = ArgumentArity.ZeroOrOne
+        });
+
+        root.AddCommand(commandStart);
+    }
+}

@@ -1,0 +1,24 @@
+namespace BluetoothAnalyzerCli.Commands.Recording.Options;
+
+using Config.Net;
+using Misc;
+
+/// <summary>Configuration file interface for the <c>recording options show</c> command.</summary>
+/// <remarks>Example configuration file:
+/// <code lang="yaml">
+/// flat: true
+/// show-defaults: true
+/// </code>
+/// </remarks>
+/// <seealso cref="CliRecordingOptionsShowCommand"/>
+public interface ICliRecordingOptionsShowConfig
+{
+    /// <summary>Represent all the option items in a flat list (without the functional hierarchy).</summary>
+    [Option(Alias = "flat", DefaultValue = false)] bool Flat { get; set; }
+
+    /// <summary>Only show options categorized as standard (in the light of the current mode).</summary>
+    [Option(Alias = "standard", DefaultValue = false)] bool Standard { get; set; }
+
+    /// <summary>Also show items with the default values.</summary>
+    [Option(Alias = "show-defaults", DefaultValue = false)] bool ShowDefaults { get; set; }
+}

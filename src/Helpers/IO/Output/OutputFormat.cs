@@ -1,0 +1,9 @@
+namespace BluetoothAnalyzerCli.Misc.Output;
+
+public enum OutputFormat
+{
+    Pretty,
+    Json,
+    Xml,
+    Csv,
+}

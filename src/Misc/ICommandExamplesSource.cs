@@ -1,0 +1,27 @@
+namespace BluetoothAnalyzerCli.Misc;
+
+using System.CommandLine;
+
+/// <summary>Interface for getting command examples.</summary>
+/// <seealso cref="CliSymbolExtensions.GetExamples"/>
+/// <seealso cref="CliExamples.Set"/>
+/// <seealso cref="CliCommand"/>
+public interface ICommandExamplesSource
+{
+    /// <summary>Gets the examples of the command.</summary>
+    /// <value>If specified, the help section <c>Example</c> for each command will be automatically filled in.</value>
+    IEnumerable<(string CommandLine, string Comment, ExampleScope Scope)> Examples { get; }
+}
+
+/// <summary>Specifies the scope of a command example.</summary>
+/// <seealso cref="ICommandExamplesSource.Examples"/>
+/// <seealso cref="CliExamples.Set"/>
+/// <seealso cref="CliSymbolExtensions.GetExamples"/>
+public enum ExampleScope
+{
+    /// <summary>Apply the example to the <i>current</i> command and all its <i>descendant</i> subcommands.</summary>
+    Everywhere,
+
+    /// <summary>Apply the example to the <i>current</i> command only.</summary>
+    SubCommandOnly,
+}
