@@ -10,7 +10,7 @@ public interface ICommandExamplesSource
 {
     /// <summary>Gets the examples of the command.</summary>
     /// <value>If specified, the help section <c>Example</c> for each command will be automatically filled in.</value>
-    IEnumerable<(string CommandLine, string Comment, ExampleScope Scope)> Examples { get; }
+    IEnumerable<(string arguments, string description, ExampleScope scope)> Examples { get; }
 }
 
 /// <summary>Specifies the scope of a command example.</summary>

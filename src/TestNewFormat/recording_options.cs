@@ -39,7 +39,7 @@ namespace BluetoothAnalyzerCli.Commands.Recording.Options
                     {
                         return common.Execute(remoteControl =>
                         {
-                            string options = File.ReadAllText(filename);
+                            string options = System.IO.File.ReadAllText(filename);
                             remoteControl.ConfigureRecordingOptions(options);
                             return 0;
                         });
@@ -75,7 +75,7 @@ namespace BluetoothAnalyzerCli.Commands.Recording.Options
                         {
                             options = jsonOutput.ToString();
                         }
-                        File.WriteAllText(filename, options);
+                        System.IO.File.WriteAllText(filename, options);
                         return 0;
                     });
                 })

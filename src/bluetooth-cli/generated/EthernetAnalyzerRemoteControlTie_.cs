@@ -88,7 +88,7 @@ namespace Pelrivia
                             _ice_delegate.AddWifiKeyByApMacAddr(apMacAddr, key, current);
                         }
                         public override void
-                        ConfigureDeviceFilter(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.DeviceFilterMode mode, long[] deviceAddrs, Ice.Current current = null)
+                        ConfigureDeviceFilter(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet.DeviceFilterMode mode, long[] deviceAddrs, Ice.Current current = null)
                         {
                             _ice_delegate.ConfigureDeviceFilter(mode, deviceAddrs, current);
                         }

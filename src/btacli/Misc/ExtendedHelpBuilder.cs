@@ -27,9 +27,7 @@ namespace BluetoothAnalyzerCli.Misc
             AppendHeading("Examples:");
             Indent();
 
-            int maxNameLength = m_examples.Max(e => e.Item1.Name.Length + 1 + e.Item2.Length);
-            foreach (var e in m_examples)
-                AppendHelpItem(new HelpItem(e.Item1.Name + " " + e.Item2, e.Item3), maxNameLength);
+            AppendHelpItems(m_examples.Select(e => new HelpItem(e.Item1.Name + " " + e.Item2, e.Item3)).ToList());
 
             Outdent();
             AppendBlankLine();

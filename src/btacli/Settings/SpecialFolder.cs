@@ -19,7 +19,7 @@ namespace BluetoothAnalyzerCli.Settings
 
         public static string GetApplicationDataPath(string productName)
         {
-            var root = Path.GetFullPath(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
+            var root = Path.GetFullPath(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create));
             if (String.Equals(root, Application, StringComparison.InvariantCultureIgnoreCase))
                 return Application;
 

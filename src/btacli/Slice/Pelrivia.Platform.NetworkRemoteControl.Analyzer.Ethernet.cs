@@ -16,6 +16,11 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         KeepOnly = 2,
         KeepInvolving = 3
     }
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.7.2")]
+    public partial interface EthernetAnalyzerRemoteControl : Analyzer.AnalyzerRemoteControl, EthernetAnalyzerRemoteControlOperations_
+    {
+    }
     [global::System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.7.2")]
     public interface EthernetAnalyzerRemoteControlOperations_ : AnalyzerRemoteControlOperations_
     {

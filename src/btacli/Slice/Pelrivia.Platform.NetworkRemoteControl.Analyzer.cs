@@ -40,6 +40,11 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
         Warning = 2,
         Error = 3
     }
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.7.2")]
+    public partial interface BluetoothAnalyzerRemoteControl : AnalyzerRemoteControl, BluetoothAnalyzerRemoteControlOperations_
+    {
+    }
     [global::System.CodeDom.Compiler.GeneratedCode("slice2cs", "3.7.2")]
     public interface BluetoothAnalyzerRemoteControlOperations_ : AnalyzerRemoteControlOperations_
     {

@@ -54,7 +54,7 @@ namespace Pelrivia.Platform
         private void _iceI_Export(string iceP_outputFilename, string iceP_exportName, ExportOption[] iceP_exportOptions, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
-            outAsync.invoke(_Export_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_Export_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             ostr.writeString(iceP_outputFilename);
@@ -110,7 +110,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetAvailableOverviews(global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<string[]> outAsync = getOutgoingAsync<string[]>(completed);
-            outAsync.invoke(_GetAvailableOverviews_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetAvailableOverviews_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         null,
                         (Ice.UserException ex) =>
                         {
@@ -166,7 +166,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetSelectedOverview(global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<string> outAsync = getOutgoingAsync<string>(completed);
-            outAsync.invoke(_GetSelectedOverview_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetSelectedOverview_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         null,
                         (Ice.UserException ex) =>
                         {
@@ -224,7 +224,7 @@ namespace Pelrivia.Platform
         private void _iceI_SelectOverview(string iceP_overviewName, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
-            outAsync.invoke(_SelectOverview_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_SelectOverview_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             ostr.writeString(iceP_overviewName);
@@ -278,7 +278,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetAvailableProtocolLayers(global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<string[]> outAsync = getOutgoingAsync<string[]>(completed);
-            outAsync.invoke(_GetAvailableProtocolLayers_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetAvailableProtocolLayers_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         null,
                         (Ice.UserException ex) =>
                         {
@@ -334,7 +334,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetSelectedProtocolLayer(global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<string> outAsync = getOutgoingAsync<string>(completed);
-            outAsync.invoke(_GetSelectedProtocolLayer_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetSelectedProtocolLayer_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         null,
                         (Ice.UserException ex) =>
                         {
@@ -392,7 +392,7 @@ namespace Pelrivia.Platform
         private void _iceI_SelectProtocolLayer(string iceP_protocolLayerName, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
-            outAsync.invoke(_SelectProtocolLayer_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_SelectProtocolLayer_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             ostr.writeString(iceP_protocolLayerName);
@@ -446,7 +446,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetOverviewQuery(global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<string> outAsync = getOutgoingAsync<string>(completed);
-            outAsync.invoke(_GetOverviewQuery_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetOverviewQuery_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         null,
                         (Ice.UserException ex) =>
                         {
@@ -504,7 +504,7 @@ namespace Pelrivia.Platform
         private void _iceI_SetOverviewQuery(string iceP_query, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
-            outAsync.invoke(_SetOverviewQuery_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_SetOverviewQuery_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             ostr.writeString(iceP_query);
@@ -558,7 +558,7 @@ namespace Pelrivia.Platform
         private void _iceI_OverviewRootItem(global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<int> outAsync = getOutgoingAsync<int>(completed);
-            outAsync.invoke(_OverviewRootItem_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_OverviewRootItem_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         null,
                         (Ice.UserException ex) =>
                         {
@@ -616,7 +616,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetOverviewItemDescription(int iceP_itemHandle, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<string> outAsync = getOutgoingAsync<string>(completed);
-            outAsync.invoke(_GetOverviewItemDescription_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetOverviewItemDescription_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             ostr.writeInt(iceP_itemHandle);
@@ -677,7 +677,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetOverviewItemsDescription(int[] iceP_itemHandles, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<string[]> outAsync = getOutgoingAsync<string[]>(completed);
-            outAsync.invoke(_GetOverviewItemsDescription_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetOverviewItemsDescription_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             HandleArrayHelper.write(ostr, iceP_itemHandles);
@@ -738,7 +738,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetOverviewItemTimeInPicoseconds(int iceP_itemHandle, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<long> outAsync = getOutgoingAsync<long>(completed);
-            outAsync.invoke(_GetOverviewItemTimeInPicoseconds_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetOverviewItemTimeInPicoseconds_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             ostr.writeInt(iceP_itemHandle);
@@ -799,7 +799,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetOverviewItemsTimeInPicoseconds(int[] iceP_itemHandles, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<long[]> outAsync = getOutgoingAsync<long[]>(completed);
-            outAsync.invoke(_GetOverviewItemsTimeInPicoseconds_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetOverviewItemsTimeInPicoseconds_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             HandleArrayHelper.write(ostr, iceP_itemHandles);
@@ -860,7 +860,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetOverviewItemData(int iceP_itemHandle, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<byte[]> outAsync = getOutgoingAsync<byte[]>(completed);
-            outAsync.invoke(_GetOverviewItemData_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetOverviewItemData_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             ostr.writeInt(iceP_itemHandle);
@@ -921,7 +921,7 @@ namespace Pelrivia.Platform
         private void _iceI_GetOverviewItemsData(int[] iceP_itemHandles, global::System.Collections.Generic.Dictionary<string, string> context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
             IceInternal.OutgoingAsyncT<byte[][]> outAsync = getOutgoingAsync<byte[][]>(completed);
-            outAsync.invoke(_GetOverviewItemsData_name, Ice.OperationMode.Normal, Ice.FormatType.Compact, context, synchronous,
+            outAsync.invoke(_GetOverviewItemsData_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                         (Ice.OutputStream ostr) =>
                         {
                             HandleArrayHelper.write(ostr, iceP_itemHandles);

@@ -102,7 +102,7 @@ public class OverviewDumpCommand : ICliCommand
       var timesDescs = OverviewUtils.GetItemsDescriptionTime(remoteControl, items);
       foreach (var timeDesc in timesDescs)
         outputItem.AddChild()
-          .SetValues(timeDesc.TimePs.Time(), timeDesc.Description);
+          .SetValues(timeDesc.Time.Time(), timeDesc.Description);
       return;
     }
 

@@ -23,7 +23,7 @@ namespace BluetoothAnalyzerCli.Commands.Recording
                     {
                         if (!String.IsNullOrWhiteSpace(fromFile))
                         {
-                            message = File.ReadAllText(fromFile);
+                            message = System.IO.File.ReadAllText(fromFile);
                         }
 
                         remoteControl.InsertMessage(severity, message ?? String.Empty);

@@ -31,7 +31,7 @@ namespace BluetoothAnalyzerCli.Commands.Overview.Item
             if (depth == 0)
             {
                 foreach (var item in OverviewUtils.GetItemsDescriptionTime(remoteControl, items))
-                    outputItem.AddChild().SetValues(Formatter.Time(item.time), item.description);
+                    outputItem.AddChild().SetValues(Formatter.Time(item.Time), item.Description);
             }
             else
             {

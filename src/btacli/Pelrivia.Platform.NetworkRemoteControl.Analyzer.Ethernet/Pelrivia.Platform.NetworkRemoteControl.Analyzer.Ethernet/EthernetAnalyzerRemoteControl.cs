@@ -44,7 +44,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         public global::System.Threading.Tasks.Task<string[]>
         GetOverviewItemsXmlReportAsync(
             int[] itemHandles,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -106,7 +106,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         GetOverviewItemXmlReportFilteredAsync(
             int itemHandle,
             string[] fieldNameFilters,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -171,7 +171,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         GetOverviewItemsXmlReportFilteredAsync(
             int[] itemHandles,
             string[] fieldNameFilters,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -235,7 +235,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         public global::System.Threading.Tasks.Task<int>
         GetOverviewItemChildCountAsync(
             int itemHandle,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -297,7 +297,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         GetOverviewItemChildAsync(
             int itemHandle,
             int childIndex,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -363,7 +363,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
             int itemHandle,
             int childIndex,
             int childCount,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -436,7 +436,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
             string[] descriptionFilters,
             string[] fieldNameFilters,
             string[] fieldValueFilters,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -514,7 +514,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
 
         public global::System.Threading.Tasks.Task
         ReleaseAllOverviewItemHandlesAsync(
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -566,7 +566,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         public global::System.Threading.Tasks.Task
         SelectOverviewItemAsync(
             int itemHandle,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -622,7 +622,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
 
         public global::System.Threading.Tasks.Task<int>
         GetSelectedOverviewItemAsync(
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -678,7 +678,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         public global::System.Threading.Tasks.Task<int>
         GetLogicSignalsStateAsync(
             long timeInPicoseconds,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -742,7 +742,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
             long toTimeInPicoseconds,
             int signalsMask,
             LogicSignalTransitionType transitionType,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -813,7 +813,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
 
         public global::System.Threading.Tasks.Task<RunningTask[]>
         GetRunningTasksAsync(
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -861,7 +861,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
                 },
                 istr =>
                 {
-                    global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet.RunningTask[] ret = RunningTaskArrayHelper.read(istr);
+                    global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.RunningTask[] ret = RunningTaskArrayHelper.read(istr);
                     return ret;
                 });
         }
@@ -869,7 +869,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         public global::System.Threading.Tasks.Task
         AbortRunningTaskAsync(
             string name,
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {
@@ -925,7 +925,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
 
         public global::System.Threading.Tasks.Task<byte[]>
         GetSettingsAsync(
-            global::Ice.OptionalContext context = new global::Ice.OptionalContext(),
+            global::Ice.OptionalContext context = default,
             global::System.IProgress<bool> progress = null,
             global::System.Threading.CancellationToken cancel = new global::System.Threading.CancellationToken())
         {

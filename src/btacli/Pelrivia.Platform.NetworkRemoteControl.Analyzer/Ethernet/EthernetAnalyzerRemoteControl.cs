@@ -44,7 +44,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_AbortRecordingAndDiscardTraceFile>
-        begin_AbortRecordingAndDiscardTraceFile(Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_AbortRecordingAndDiscardTraceFile(Ice.OptionalContext context = default)
         {
             return begin_AbortRecordingAndDiscardTraceFile(context, null, null, false);
         }
@@ -89,7 +89,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetRecordingOptions>
-        begin_GetRecordingOptions(bool relevantOnly, Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_GetRecordingOptions(bool relevantOnly, Ice.OptionalContext context = default)
         {
             return begin_GetRecordingOptions(relevantOnly, context, null, null, false);
         }
@@ -135,7 +135,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_ConfigureRecordingOptions>
-        begin_ConfigureRecordingOptions(string options, Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_ConfigureRecordingOptions(string options, Ice.OptionalContext context = default)
         {
             return begin_ConfigureRecordingOptions(options, context, null, null, false);
         }
@@ -180,7 +180,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_InsertMessage>
-        begin_InsertMessage(MessageSeverity severity, string message, Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_InsertMessage(MessageSeverity severity, string message, Ice.OptionalContext context = default)
         {
             return begin_InsertMessage(severity, message, context, null, null, false);
         }
@@ -225,7 +225,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_IsLoading>
-        begin_IsLoading(Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_IsLoading(Ice.OptionalContext context = default)
         {
             return begin_IsLoading(context, null, null, false);
         }
@@ -269,7 +269,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_StartLoading>
-        begin_StartLoading(string filename, Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_StartLoading(string filename, Ice.OptionalContext context = default)
         {
             return begin_StartLoading(filename, context, null, null, false);
         }
@@ -314,7 +314,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetTraceFileInfo>
-        begin_GetTraceFileInfo(Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_GetTraceFileInfo(Ice.OptionalContext context = default)
         {
             return begin_GetTraceFileInfo(context, null, null, false);
         }
@@ -358,7 +358,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_CloseTraceFile>
-        begin_CloseTraceFile(Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_CloseTraceFile(Ice.OptionalContext context = default)
         {
             return begin_CloseTraceFile(context, null, null, false);
         }
@@ -401,7 +401,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_IsModified>
-        begin_IsModified(Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_IsModified(Ice.OptionalContext context = default)
         {
             return begin_IsModified(context, null, null, false);
         }
@@ -445,7 +445,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_SaveChanges>
-        begin_SaveChanges(Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_SaveChanges(Ice.OptionalContext context = default)
         {
             return begin_SaveChanges(context, null, null, false);
         }
@@ -488,7 +488,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_AddMarkerOnSelectedOverviewItem>
-        begin_AddMarkerOnSelectedOverviewItem(AddMarker marker, Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_AddMarkerOnSelectedOverviewItem(AddMarker marker, Ice.OptionalContext context = default)
         {
             return begin_AddMarkerOnSelectedOverviewItem(marker, context, null, null, false);
         }
@@ -533,7 +533,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_AddMarkerAtTime>
-        begin_AddMarkerAtTime(long timeInPicoseconds, AddMarker marker, Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_AddMarkerAtTime(long timeInPicoseconds, AddMarker marker, Ice.OptionalContext context = default)
         {
             return begin_AddMarkerAtTime(timeInPicoseconds, marker, context, null, null, false);
         }
@@ -578,7 +578,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
         }
 
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetMarkers>
-        begin_GetMarkers(Ice.OptionalContext context = new Ice.OptionalContext())
+        begin_GetMarkers(Ice.OptionalContext context = default)
         {
             return begin_GetMarkers(context, null, null, false);
         }

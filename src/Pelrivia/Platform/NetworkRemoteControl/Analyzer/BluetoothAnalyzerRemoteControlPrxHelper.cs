@@ -573,8 +573,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             return result;
         }
 
-        private const string _SelectProtocolLayer_name = "SelectProtocolLayer";
-
         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectProtocolLayer> begin_SelectProtocolLayer(
             string protocolLayerName,
             Ice.OptionalContext context = default)

@@ -2,7 +2,7 @@ namespace BluetoothAnalyzerCli.Commands.Cloud.App
 {
     using System.Collections.Generic;
     using System.Text.Json.Serialization;
-    using CloudAppClient;
+    using static CloudAppClient;
 
     [JsonSourceGenerationOptions(WriteIndented = true, PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
     [JsonSerializable(typeof(InstanceInfo))]

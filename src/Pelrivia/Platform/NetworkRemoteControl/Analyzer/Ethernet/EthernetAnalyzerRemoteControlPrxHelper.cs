@@ -99,8 +99,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
 
         private const string _GetOverviewItemChildren_name = "GetOverviewItemChildren";
 
-        private const string _SearchOverviewItems_name = "SearchOverviewItems";
-
         private const string _ReleaseAllOverviewItemHandles_name = "ReleaseAllOverviewItemHandles";
 
         private const string _SelectOverviewItem_name = "SelectOverviewItem";
