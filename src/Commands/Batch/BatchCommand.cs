@@ -23,6 +23,8 @@ public class BatchCommand : ICliCommand
         command.Handler = CommandHandler.Create((CliCommonArgs common, string filename) => common.Execute(remoteControl =>
         {
             var lastReturnValue = 0;
+            CliAppParams.RemoteAddr = common.RemoteAddr;
+            CliAppParams.RemotePort = common.RemotePort;
 
             foreach (var line in System.IO.File.ReadAllLines(filename).Where(s => !string.IsNullOrWhiteSpace(s)))
             {

@@ -23,7 +23,7 @@ internal class JsonOutputPrinter : IOutputPrinter
         for (var index = 0; index < items.Count; index++)
         {
             var item = items[index];
-            WriteIndentedLine(console, "\"item\": {", indent);
+            WriteIndentedLine(console, "{", indent);
             var values = output.Columns.Select((c, ci) => (Name: c?.Name, Value: c != null && ci < item.Values.Length ? item.Values[ci]?.Raw : null)).Where(v => v.Name != null).ToArray();
             for (var paramIndex = 0; paramIndex < values.Length; paramIndex++)
             {

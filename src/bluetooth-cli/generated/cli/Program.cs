@@ -5,6 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using BluetoothAnalyzerCli.Commands.App;
 using BluetoothAnalyzerCli.Commands.Batch;
 using BluetoothAnalyzerCli.Commands.Bluetooth;
+using BluetoothAnalyzerCli.Commands.Cloud;
 using BluetoothAnalyzerCli.Commands.File;
 using BluetoothAnalyzerCli.Commands.Interactive;
 using BluetoothAnalyzerCli.Commands.Overview;
@@ -68,6 +69,7 @@ namespace BluetoothAnalyzerCli
 			new OverviewCommand().Setup(cli, CliAppParams.Config);
 			new BluetoothCommand().Setup(cli, CliAppParams.Config);
 			new AppCommand().Setup(cli, CliAppParams.Config);
+			new CloudCommand().Setup(cli, CliAppParams.Config);
 			if (!CliAppParams.Interactive) {
 				new InteractiveCommand().Setup(cli, CliAppParams.Config);
 			}

@@ -44,7 +44,7 @@ public class BluetoothSetDeviceFilterCommand : ICliCommand
             {
                 return common.Execute(remoteControl =>
                 {
-                    remoteControl.ConfigureDeviceFilter(ParseMode(mode), ParseBdaddr(bdaddr));
+                    remoteControl.ConfigureDeviceFilter(ParseMode(mode), ParseBdaddr(bdaddr ?? []));
                     
                     return 0;
                 });
