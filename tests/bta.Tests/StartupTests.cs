@@ -8,7 +8,7 @@ namespace BluetoothAnalyzerCli.Tests
             RunResult result = BtaRunner.Run("--help");
 
             Assert.Equal(0, result.ExitCode);
-            foreach (string command in new[] { "recording", "file", "overview", "bluetooth", "app", "interactive", "batch" })
+            foreach (string command in new[] { "recording", "file", "overview", "bluetooth", "app", "cloud", "interactive", "batch" })
                 Assert.Matches($@"(?m)^\s+{command}\b", result.Out);
         }
 

@@ -10,6 +10,8 @@ public class InteractiveCommand : ICliCommand
         interactive.Handler = CommandHandler.Create<CliCommonArgs>(common =>
         {
             CliAppParams.Interactive = true;
+            CliAppParams.RemoteAddr = common.RemoteAddr;
+            CliAppParams.RemotePort = common.RemotePort;
             var exit = false;
             
             using var commandsHistory = new CommandsHistory();
