@@ -17,7 +17,7 @@ namespace BluetoothAnalyzerCli.Commands.Overview.Item {
                     int overviewItemHandle = OverviewItemUtils.GetItemHandle(remoteControl, treePath);
 
                     string xml = remoteControl.GetOverviewItemXmlReportFiltered(overviewItemHandle, new[] { field });
-                    XDocument xdocument = XDocument.Parse(xml);
+                    XDocument xdocument = string.IsNullOrWhiteSpace(xml) ? new XDocument() : XDocument.Parse(xml);
                     XElement report = xdocument.Root;
                     XElement fieldElement = report?.DescendantsAndSelf().FirstOrDefault(e => e.Attribute("name") != null && e.Attribute("value") != null && e.HasElements == false);
                     if (fieldElement == null) {
