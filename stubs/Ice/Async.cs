@@ -208,6 +208,7 @@ namespace IceInternal
         }
     }
 
+    // The begin_… form: `completed` would hand the result to a typed callback, which nothing of bta registers.
     public class OperationAsyncResultCompletionCallback<T, R> : AsyncResultI, Ice.AsyncResult<T>
     {
         public OperationAsyncResultCompletionCallback(System.Action<T, R> completed, Ice.ObjectPrx proxy, string operation,
