@@ -253,7 +253,12 @@ namespace BluetoothAnalyzerCli.Misc.Json
 
                     if (PartiallyCompacted(builder, element, out var compactedUpTo))
                     {
-                        children = compactedUpTo!.Children;
+                        if (compactedUpTo!.Type == ElementType.SimpleValue)
+                        {
+                            builder.Append(compactedUpTo.Value);
+                            break;
+                        }
+                        children = compactedUpTo.Children;
                         isArray = (compactedUpTo.Type == ElementType.Array);
                     }
                     else if (element.Name != null)
