@@ -149,7 +149,7 @@ namespace BluetoothAnalyzerCli.Commands.Overview.Item
 
         private static void FormatJson(IStandardOut console, IEnumerable<byte> data)
         {
-            console.Out.Write("{ bytes:[ ");
+            console.Out.Write("{ \"bytes\":[ ");
             bool first = true;
             foreach (byte b in data)
             {
