@@ -18,12 +18,12 @@ internal class PrettyOutputPrinter : IOutputPrinter
         var terminal = console.GetTerminalSafe(true, OutputMode.NonAnsi);
         var renderer = new ConsoleRenderer(terminal, OutputMode.NonAnsi, true);
         var view = new ColumnView<FlatOutputItem>();
-        foreach (var config in output.Columns.Where(c => c != null))
+        foreach (var (config, index) in output.Columns.Select((c, idx) => (c, idx)).Where(p => p.c != null))
             view.AddColumn(config.Convert<FlatOutputItem>((t, i, c) =>
             {
-                if (i >= t.Values.Length)
+                if (index >= t.Values.Length)
                     return null;
-                var item = t.Values[i]?.Pretty ?? t.Values[i]?.Raw;
+                var item = t.Values[index]?.Pretty ?? t.Values[index]?.Raw;
                 if (!c.Indented || item == null)
                     return item;
                 return new string(' ', t.Indent * IndentSize) + item;
