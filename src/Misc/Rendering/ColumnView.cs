@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.CommandLine;
 using System.CommandLine.Rendering;
+using System.IO;
 using System.Linq;
 
 namespace BluetoothAnalyzerCli.Misc.Rendering;
@@ -83,14 +84,25 @@ class ColumnView<T> : IView
             }
         }
 
-        var max = Console.WindowWidth;
+        int max;
+        try
+        {
+            max = Console.WindowWidth;
+        }
+        catch (Exception e) when (e is IOException or PlatformNotSupportedException)
+        {
+            max = 0;
+        }
         var total = ComputeTotalWidth(widths);
-        if (total <= max)
+        if (max <= 0 || total <= max)
             return (ComputePositionsFromWidths(widths), widths);
 
         do
         {
-            var biggest = widths.Select((m, i) => (Width: m, Index: i, Config: m_columns[i])).Where(c => !c.Config.Fixed).OrderByDescending(c => c.Width).First();
+            var candidates = widths.Select((m, i) => (Width: m, Index: i, Config: m_columns[i])).Where(c => !c.Config.Fixed && c.Width > 1).OrderByDescending(c => c.Width).ToList();
+            if (candidates.Count == 0)
+                break;
+            var biggest = candidates[0];
             widths[biggest.Index]--;
             total = ComputeTotalWidth(widths);
         } while (total > max);
