@@ -219,7 +219,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
 
         public override bool ice_isA(string s, Ice.Current current = null)
         {
-            return System.Array.BinarySearch(_ids, s, IceUtilInternal.StringUtil.OrdinalStringComparer) >= 0;
+            return System.Array.IndexOf(_ids, s) >= 0;
         }
 
         public override string[] ice_ids(Ice.Current current = null)
