@@ -24,6 +24,8 @@ namespace BluetoothAnalyzerCli.Tests
         // Runs bta against this stand-in.
         public RunResult Bta(params string[] args) => BtaRunner.Run(["-a", "localhost", "-p", Port.ToString(), .. args]);
 
+        public RunResult BtaWithoutTerminal(params string[] args) => BtaRunner.RunWithoutTerminal(["-a", "localhost", "-p", Port.ToString(), .. args]);
+
         public void Dispose()
         {
             if (!m_process.HasExited)

@@ -21,9 +21,19 @@ namespace BluetoothAnalyzerCli.Tests
             return RunProgram(Path.Combine(dir, "bta.dll"), home, args);
         }
 
-        public static RunResult RunProgram(string dll, string home, params string[] args)
+        public static RunResult RunProgram(string dll, string home, params string[] args) => Wait(StartProgram(dll, home, args), args);
+
+        // Runs bta where no terminal is known at all (no TERM), as from a service: the window width is 0.
+        public static RunResult RunWithoutTerminal(params string[] args)
         {
-            using Process process = StartProgram(dll, home, args);
+            ProcessStartInfo info = StartInfo(Path.Combine(Dir, "bta.dll"), CreateHome(), args);
+            info.Environment.Remove("TERM");
+            return Wait(Process.Start(info), args);
+        }
+
+        private static RunResult Wait(Process started, string[] args)
+        {
+            using Process process = started;
             Task<string> output = process.StandardOutput.ReadToEndAsync();
             Task<string> error = process.StandardError.ReadToEndAsync();
             if (!process.WaitForExit(60_000))
@@ -34,7 +44,9 @@ namespace BluetoothAnalyzerCli.Tests
             return new RunResult(process.ExitCode, output.Result, error.Result);
         }
 
-        public static Process StartProgram(string dll, string home, params string[] args)
+        public static Process StartProgram(string dll, string home, params string[] args) => Process.Start(StartInfo(dll, home, args));
+
+        private static ProcessStartInfo StartInfo(string dll, string home, string[] args)
         {
             var info = new ProcessStartInfo("dotnet")
             {
@@ -48,7 +60,7 @@ namespace BluetoothAnalyzerCli.Tests
                 info.ArgumentList.Add(arg);
             info.Environment["HOME"] = home;
             info.Environment.Remove("XDG_CONFIG_HOME");
-            return Process.Start(info);
+            return info;
         }
 
         public static string CreateHome()

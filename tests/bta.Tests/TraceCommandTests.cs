@@ -89,6 +89,7 @@ namespace BluetoothAnalyzerCli.Tests
                 Assert.Equal(1, status.ExitCode);       // 0 only while loading
                 Assert.Equal("0.000 001 000: start here\n", m_analyzer.Bta("file", "markers").Out);
                 Assert.Equal("{ GeneralOptions.CaptureB2x: false }\n", m_analyzer.Bta("file", "recording-options").Out);
+                Assert.Equal("{\n    GeneralOptions.CaptureB2x: false\n}\n", m_analyzer.BtaWithoutTerminal("file", "recording-options").Out);
 
                 Assert.Equal(0, m_analyzer.Bta("overview", "item", "mark", "2", "-t", "kept", "-c", "Green").ExitCode);
                 Assert.Contains("Modified|True", TestTrace.Rows(m_analyzer.Bta("file", "status", "--format", "Csv")));
@@ -169,6 +170,7 @@ namespace BluetoothAnalyzerCli.Tests
                     TestTrace.Rows(m_trace.Bta("overview", "item", "field", "0:1", "Flags", "-d", "-o", "-c", "--format", "Csv")));
                 Assert.Equal(["Level|Name|Value|Dec|Off|Len", "0|LL", "1|PDU Type|ADV_IND||0|4", "1|Length|0x0B|11|8|8", "0|RF", "1|Channel|37|37||"],
                     TestTrace.Rows(m_trace.Bta("overview", "item", "report", "0", "-d", "-o", "-c", "--format", "Csv")));
+                Assert.Matches(@"\n    PDU TypeADV_IND +0 +4\n    Length0x0B +8 +8\n", m_trace.Analyzer.BtaWithoutTerminal("overview", "item", "report", "0", "-o", "-c").Out);
                 Assert.Equal(["Level|Time|Description", "0|0.000001000|LE ADV_IND from 12:34:56:78:9A:00", "1|0.000001040|AD Flags 0x06"],
                     TestTrace.Rows(m_trace.Bta("overview", "item", "dump", "0", "-w", "AD*", "--format", "Csv")));
                 Assert.Equal(["Time|Description", "0.000001040|AD Flags 0x06"],
@@ -185,7 +187,7 @@ namespace BluetoothAnalyzerCli.Tests
             {
                 Assert.Equal("0000   40 0B 00 9A 78   @...x\n0005   56 34 12         V4.\n", m_trace.Bta("overview", "item", "data", "0", "-p", "5").Out);
                 Assert.Equal("\n\u0003\0", m_trace.Bta("overview", "item", "data", "1", "-f", "Binary").Out);
-                Assert.Matches(@"^\{ ?""?bytes""?: ?\[ ?0, ?154, ?120 ?\] ?\}\n$", m_trace.Bta("overview", "item", "data", "0", "-f", "Json", "-o", "2", "-l", "3").Out);
+                Assert.Equal("{ \"bytes\":[ 0, 154, 120 ] }\n", m_trace.Bta("overview", "item", "data", "0", "-f", "Json", "-o", "2", "-l", "3").Out);
                 string separator = CultureInfo.CurrentCulture.TextInfo.ListSeparator;
                 Assert.Equal($"10{separator} 3{separator} 0", m_trace.Bta("overview", "item", "data", "1", "-f", "Csv").Out.TrimEnd());
                 Assert.Equal(Convert.ToBase64String(Convert.FromHexString("400B009A78563412")), m_trace.Bta("overview", "item", "data", "0", "-f", "Base64").Out.TrimEnd());
