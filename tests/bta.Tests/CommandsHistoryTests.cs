@@ -2,7 +2,7 @@ using BluetoothAnalyzerCli.Settings;
 
 namespace BluetoothAnalyzerCli.Tests
 {
-    // The rules of the command history (src/bluetooth-cli/generated/cli/Settings/CommandsHistory.cs), kept in history.json.
+    // The rules of the command history (src/Settings/CommandsHistory.cs), kept in history.json.
     public class CommandsHistoryTests
     {
         static CommandsHistoryTests()
