@@ -15,8 +15,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<object?>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<object?>(completed);
+            outAsync.invoke(
                 _AddMarkerAtTime_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -76,8 +76,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<GetMarker[]>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<GetMarker[]>(completed);
+            outAsync.invoke(
                 _GetMarkers_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -152,8 +152,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<object?>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<object?>(completed);
+            outAsync.invoke(
                 _Export_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -214,8 +214,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<string[]>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<string[]>(completed);
+            outAsync.invoke(
                 _GetAvailableOverviews_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -275,8 +275,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<string>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<string>(completed);
+            outAsync.invoke(
                 _GetSelectedOverview_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -341,8 +341,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<object?>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<object?>(completed);
+            outAsync.invoke(
                 _SelectOverview_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -401,8 +401,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<string[]>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<string[]>(completed);
+            outAsync.invoke(
                 _GetAvailableProtocolLayers_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -462,8 +462,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<string>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<string>(completed);
+            outAsync.invoke(
                 _GetSelectedProtocolLayer_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -528,8 +528,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<object?>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<object?>(completed);
+            outAsync.invoke(
                 _SelectProtocolLayer_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -588,8 +588,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<string>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<string>(completed);
+            outAsync.invoke(
                 _GetOverviewQuery_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -654,8 +654,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<object?>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<object?>(completed);
+            outAsync.invoke(
                 _SetOverviewQuery_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -714,8 +714,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<int>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<int>(completed);
+            outAsync.invoke(
                 _OverviewRootItem_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -780,8 +780,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<string>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<string>(completed);
+            outAsync.invoke(
                 _GetOverviewItemDescription_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -849,8 +849,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<string[]>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<string[]>(completed);
+            outAsync.invoke(
                 _GetOverviewItemsDescription_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -918,8 +918,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<long>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<long>(completed);
+            outAsync.invoke(
                 _GetOverviewItemTimeInPicoseconds_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -987,8 +987,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<long[]>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<long[]>(completed);
+            outAsync.invoke(
                 _GetOverviewItemsTimeInPicoseconds_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,
@@ -1056,8 +1056,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback? completed)
         {
-            var f = base.getOutgoingAsync<byte[]>(completed);
-            f.invoke(
+            var outAsync = base.getOutgoingAsync<byte[]>(completed);
+            outAsync.invoke(
                 _GetOverviewItemData_name,
                 Ice.OperationMode.Normal,
                 Ice.FormatType.DefaultFormat,

@@ -17,8 +17,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<string>(completed);
-                            f.invoke(_GetSelectedDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<string>(completed);
+                            outAsync.invoke(_GetSelectedDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -67,8 +67,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<bool>(completed);
-                            f.invoke(_IsRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<bool>(completed);
+                            outAsync.invoke(_IsRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -117,8 +117,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<RecordingStatus>(completed);
-                            f.invoke(_GetRecordingStatus_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<RecordingStatus>(completed);
+                            outAsync.invoke(_GetRecordingStatus_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -169,8 +169,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_StartRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_StartRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -219,8 +219,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_StopRecordingAndSaveTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_StopRecordingAndSaveTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 ostr.writeString(iceP_filename);
                                 ostr.writeBool(iceP_overwrite);
@@ -270,8 +270,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_AbortRecordingAndDiscardTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_AbortRecordingAndDiscardTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -320,8 +320,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<string>(completed);
-                            f.invoke(_GetRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
+                            var outAsync = getOutgoingAsync<string>(completed);
+                            outAsync.invoke(_GetRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 ostr.writeBool(iceP_relevantOnly);
                             }, ex =>
@@ -378,8 +378,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_ConfigureRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_ConfigureRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 ostr.writeString(iceP_options);
                             }, ex =>
@@ -431,8 +431,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_InsertMessage_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_InsertMessage_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 ostr.writeEnum((int)iceP_severity, 3);
                                 ostr.writeString(iceP_message);
@@ -481,8 +481,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<bool>(completed);
-                            f.invoke(_IsLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<bool>(completed);
+                            outAsync.invoke(_IsLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -534,8 +534,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_StartLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_StartLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 ostr.writeString(iceP_filename);
                             }, ex =>
@@ -583,8 +583,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<TraceFileInfo>(completed);
-                            f.invoke(_GetTraceFileInfo_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<TraceFileInfo>(completed);
+                            outAsync.invoke(_GetTraceFileInfo_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -634,8 +634,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_CloseTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_CloseTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -680,8 +680,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<bool>(completed);
-                            f.invoke(_IsModified_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<bool>(completed);
+                            outAsync.invoke(_IsModified_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -730,8 +730,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_SaveChanges_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_SaveChanges_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {
@@ -778,8 +778,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_AddMarkerOnSelectedOverviewItem_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_AddMarkerOnSelectedOverviewItem_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 AddMarker.ice_write(ostr, iceP_marker);
                             }, ex =>
@@ -831,8 +831,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<object?>(completed);
-                            f.invoke(_AddMarkerAtTime_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
+                            var outAsync = getOutgoingAsync<object?>(completed);
+                            outAsync.invoke(_AddMarkerAtTime_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 ostr.writeLong(iceP_timeInPicoseconds);
                                 AddMarker.ice_write(ostr, iceP_marker);
@@ -881,8 +881,8 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var f = getOutgoingAsync<GetMarker[]>(completed);
-                            f.invoke(_GetMarkers_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
+                            var outAsync = getOutgoingAsync<GetMarker[]>(completed);
+                            outAsync.invoke(_GetMarkers_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous, null, ex =>
                             {
                                 try
                                 {

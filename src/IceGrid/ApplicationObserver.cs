@@ -275,8 +275,8 @@ namespace IceGrid
             System.Collections.Generic.Dictionary<string, string> context, 
             bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> f = getOutgoingAsync<object>(completed);
-            f.invoke(_applicationInit_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_applicationInit_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
                 synchronous, ostr =>
                 {
                     ostr.writeInt(iceP_serial);
@@ -291,8 +291,8 @@ namespace IceGrid
             System.Collections.Generic.Dictionary<string, string> context, 
             bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> f = getOutgoingAsync<object>(completed);
-            f.invoke(_applicationAdded_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_applicationAdded_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
                 synchronous, ostr =>
                 {
                     ostr.writeInt(iceP_serial);
@@ -307,8 +307,8 @@ namespace IceGrid
             System.Collections.Generic.Dictionary<string, string> context, 
             bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> f = getOutgoingAsync<object>(completed);
-            f.invoke(_applicationRemoved_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_applicationRemoved_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
                 synchronous, ostr =>
                 {
                     ostr.writeInt(iceP_serial);
@@ -322,8 +322,8 @@ namespace IceGrid
             System.Collections.Generic.Dictionary<string, string> context, 
             bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> f = getOutgoingAsync<object>(completed);
-            f.invoke(_applicationUpdated_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_applicationUpdated_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, 
                 synchronous, ostr =>
                 {
                     ostr.writeInt(iceP_serial);

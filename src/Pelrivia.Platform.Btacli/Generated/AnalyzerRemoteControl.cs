@@ -24,9 +24,9 @@ namespace Pelrivia
                                                        bool synchronous,
                                                        IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<RunningTask[]> f =
+                        IceInternal.OutgoingAsyncT<RunningTask[]> outAsync =
                             getOutgoingAsync<RunningTask[]>(completed);
-                        f.invoke(_GetRunningTasks_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_GetRunningTasks_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, null,
                             ex =>
                             {
@@ -76,9 +76,9 @@ namespace Pelrivia
                                                         bool synchronous,
                                                         IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_AbortRunningTask_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_AbortRunningTask_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ostr.writeString(iceP_name);
@@ -122,9 +122,9 @@ namespace Pelrivia
                                                    bool synchronous,
                                                    IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<byte[]> f =
+                        IceInternal.OutgoingAsyncT<byte[]> outAsync =
                             getOutgoingAsync<byte[]>(completed);
-                        f.invoke(_GetSettings_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_GetSettings_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, null,
                             ex =>
                             {
@@ -174,9 +174,9 @@ namespace Pelrivia
                                                          bool synchronous,
                                                          IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_ConfigureSettings_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_ConfigureSettings_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ByteArrayHelper.write(ostr, iceP_settings);
@@ -221,9 +221,9 @@ namespace Pelrivia
                         bool synchronous,
                         IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_CancelUserInteraction_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat,
+                        outAsync.invoke(_CancelUserInteraction_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat,
                             context, synchronous, null,
                             ex =>
                             {
@@ -270,9 +270,9 @@ namespace Pelrivia
                                                      bool synchronous,
                                                      IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_InsertComment_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_InsertComment_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ostr.writeString(iceP_comment);
@@ -320,9 +320,9 @@ namespace Pelrivia
                                                                           bool synchronous,
                                                                           IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_SplitTraceFileAndContinueRecording_name, Ice.OperationMode.Normal,
+                        outAsync.invoke(_SplitTraceFileAndContinueRecording_name, Ice.OperationMode.Normal,
                             Ice.FormatType.DefaultFormat, context, synchronous, ostr =>
                             {
                                 ostr.writeString(iceP_filename);
@@ -375,9 +375,9 @@ namespace Pelrivia
                                                   bool synchronous,
                                                   IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_AddLinkKey_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_AddLinkKey_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ostr.writeLong(iceP_bdaddr1);
@@ -429,9 +429,9 @@ namespace Pelrivia
                                                              bool synchronous,
                                                              IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_ConfigureDeviceFilter_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat,
+                        outAsync.invoke(_ConfigureDeviceFilter_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat,
                             context, synchronous, ostr =>
                             {
                                 ostr.writeEnum((int)iceP_mode, 3);
@@ -482,9 +482,9 @@ namespace Pelrivia
                                                        bool synchronous,
                                                        IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<BluetoothAnalyzerRemoteControl_GetSpectrumRssiResult> f =
+                        IceInternal.OutgoingAsyncT<BluetoothAnalyzerRemoteControl_GetSpectrumRssiResult> outAsync =
                             getOutgoingAsync<BluetoothAnalyzerRemoteControl_GetSpectrumRssiResult>(completed);
-                        f.invoke(_GetSpectrumRssi_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_GetSpectrumRssi_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ostr.writeLong(iceP_timeInPicoseconds);
@@ -548,9 +548,9 @@ namespace Pelrivia
                                                             bool synchronous,
                                                             IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<BluetoothAnalyzerRemoteControl_GetSpectrumRssiRangeResult> f =
+                        IceInternal.OutgoingAsyncT<BluetoothAnalyzerRemoteControl_GetSpectrumRssiRangeResult> outAsync =
                             getOutgoingAsync<BluetoothAnalyzerRemoteControl_GetSpectrumRssiRangeResult>(completed);
-                        f.invoke(_GetSpectrumRssiRange_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_GetSpectrumRssiRange_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ostr.writeLong(iceP_fromTimeInPicoseconds);
@@ -612,9 +612,9 @@ namespace Pelrivia
                                                           bool synchronous,
                                                           IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<ChannelSummary[]> f =
+                        IceInternal.OutgoingAsyncT<ChannelSummary[]> outAsync =
                             getOutgoingAsync<ChannelSummary[]>(completed);
-                        f.invoke(_GetChannelsSummary_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_GetChannelsSummary_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ostr.writeLong(iceP_fromTimeInPicoseconds);
@@ -654,9 +654,9 @@ namespace Pelrivia
                                                    bool synchronous,
                                                    IceInternal.OutgoingAsyncCompletionCallback completed)
                     {
-                        IceInternal.OutgoingAsyncT<object> f =
+                        IceInternal.OutgoingAsyncT<object> outAsync =
                             getOutgoingAsync<object>(completed);
-                        f.invoke(_ExportAudio_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+                        outAsync.invoke(_ExportAudio_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                             synchronous, ostr =>
                             {
                                 ostr.writeString(iceP_outputDirectory);

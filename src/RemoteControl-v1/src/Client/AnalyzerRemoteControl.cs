@@ -796,8 +796,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            var f = getOutgoingAsync<AppInfo>(completed);
-            f.invoke(_GetAppInfo_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            var outAsync = getOutgoingAsync<AppInfo>(completed);
+            outAsync.invoke(_GetAppInfo_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                      synchronous,
                      null,
                      ex =>
@@ -846,8 +846,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            var f = getOutgoingAsync<object>(completed);
-            f.invoke(_ExitApp_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            var outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_ExitApp_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                      synchronous,
                      null,
                      ex =>
@@ -891,8 +891,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            var f = getOutgoingAsync<string[]>(completed);
-            f.invoke(_GetAvailableDataSources_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            var outAsync = getOutgoingAsync<string[]>(completed);
+            outAsync.invoke(_GetAvailableDataSources_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                      synchronous,
                      null,
                      ex =>
@@ -943,8 +943,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            var f = getOutgoingAsync<object>(completed);
-            f.invoke(_SelectDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            var outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_SelectDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                      synchronous,
                      ostr =>
                      {
@@ -991,8 +991,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             bool synchronous,
             IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            var f = getOutgoingAsync<string>(completed);
-            f.invoke(_GetSelectedDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            var outAsync = getOutgoingAsync<string>(completed);
+            outAsync.invoke(_GetSelectedDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                      synchronous,
                      null,
                      ex =>

@@ -19,8 +19,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                             bool synchronous,
                                             IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_SelectDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_SelectDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 (Ice.OutputStream ostr) =>
                 {
                     ostr.writeString(iceP_dataSourceUniqueId);
@@ -67,8 +67,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                                  bool synchronous,
                                                  IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<string> og = getOutgoingAsync<string>(completed);
-            og.invoke(_GetSelectedDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            IceInternal.OutgoingAsyncT<string> outAsync = getOutgoingAsync<string>(completed);
+            outAsync.invoke(_GetSelectedDataSource_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                 synchronous,
                 null,
                 (Ice.UserException ex) =>
@@ -118,8 +118,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                        bool synchronous,
                                        IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<bool> og = getOutgoingAsync<bool>(completed);
-            og.invoke(_IsRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<bool> outAsync = getOutgoingAsync<bool>(completed);
+            outAsync.invoke(_IsRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 null,
                 (Ice.UserException ex) =>
                 {
@@ -168,8 +168,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                               bool synchronous,
                                               IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<RecordingStatus> og = getOutgoingAsync<RecordingStatus>(completed);
-            og.invoke(_GetRecordingStatus_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            IceInternal.OutgoingAsyncT<RecordingStatus> outAsync = getOutgoingAsync<RecordingStatus>(completed);
+            outAsync.invoke(_GetRecordingStatus_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                 synchronous,
                 null,
                 (Ice.UserException ex) =>
@@ -219,8 +219,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                           bool synchronous,
                                           IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_StartRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_StartRecording_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 null,
                 (Ice.UserException ex) =>
                 {
@@ -267,8 +267,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                                          bool synchronous,
                                                          IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_StopRecordingAndSaveTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_StopRecordingAndSaveTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                 synchronous,
                 (Ice.OutputStream ostr) =>
                 {
@@ -317,8 +317,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                                              bool synchronous,
                                                              IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_AbortRecordingAndDiscardTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_AbortRecordingAndDiscardTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                 synchronous,
                 null,
                 (Ice.UserException ex) =>
@@ -364,8 +364,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                                bool synchronous,
                                                IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<string> og = getOutgoingAsync<string>(completed);
-            og.invoke(_GetRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<string> outAsync = getOutgoingAsync<string>(completed);
+            outAsync.invoke(_GetRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 (Ice.OutputStream ostr) =>
                 {
                     ostr.writeBool(iceP_relevantOnly);
@@ -421,8 +421,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                                      bool synchronous,
                                                      IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_ConfigureRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_ConfigureRecordingOptions_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                 synchronous,
                 (Ice.OutputStream ostr) =>
                 {
@@ -475,8 +475,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                          bool synchronous,
                                          IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_InsertMessage_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_InsertMessage_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 (Ice.OutputStream ostr) =>
                 {
                     ostr.writeEnum((int)iceP_severity, 3);
@@ -524,8 +524,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                      bool synchronous,
                                      IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<bool> og = getOutgoingAsync<bool>(completed);
-            og.invoke(_IsLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<bool> outAsync = getOutgoingAsync<bool>(completed);
+            outAsync.invoke(_IsLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 null,
                 (Ice.UserException ex) =>
                 {
@@ -576,8 +576,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                         bool synchronous,
                                         IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_StartLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_StartLoading_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 (Ice.OutputStream ostr) =>
                 {
                     ostr.writeString(iceP_filename);
@@ -624,8 +624,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                             bool synchronous,
                                             IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<TraceFileInfo> og = getOutgoingAsync<TraceFileInfo>(completed);
-            og.invoke(_GetTraceFileInfo_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<TraceFileInfo> outAsync = getOutgoingAsync<TraceFileInfo>(completed);
+            outAsync.invoke(_GetTraceFileInfo_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 null,
                 (Ice.UserException ex) =>
                 {
@@ -674,8 +674,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                           bool synchronous,
                                           IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_CloseTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_CloseTraceFile_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 null,
                 (Ice.UserException ex) =>
                 {
@@ -718,8 +718,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                       bool synchronous,
                                       IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<bool> og = getOutgoingAsync<bool>(completed);
-            og.invoke(_IsModified_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<bool> outAsync = getOutgoingAsync<bool>(completed);
+            outAsync.invoke(_IsModified_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 null,
                 (Ice.UserException ex) =>
                 {
@@ -767,8 +767,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                        bool synchronous,
                                        IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_SaveChanges_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_SaveChanges_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context, synchronous,
                 null,
                 (Ice.UserException ex) =>
                 {
@@ -813,8 +813,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                                            bool synchronous,
                                                            IceInternal.OutgoingAsyncCompletionCallback completed)
         {
-            IceInternal.OutgoingAsyncT<object> og = getOutgoingAsync<object>(completed);
-            og.invoke(_AddMarkerOnSelectedOverviewItem_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
+            IceInternal.OutgoingAsyncT<object> outAsync = getOutgoingAsync<object>(completed);
+            outAsync.invoke(_AddMarkerOnSelectedOverviewItem_name, Ice.OperationMode.Normal, Ice.FormatType.DefaultFormat, context,
                 synchronous,
                 (Ice.OutputStream ostr) =>
                 {
