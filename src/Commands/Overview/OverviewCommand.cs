@@ -102,9 +102,9 @@ namespace BluetoothAnalyzerCli.Commands.Overview
             string condition, OverviewItemMatchingScope scope)
         {
             OverviewUtils.GetScopedFilters(new []{condition}, scope,
-                out var wildcardItems, out var wildcardProps, out var regexProps);
+                out var descriptionFilters, out var fieldNameFilters, out var fieldValueFilters);
             return remoteControl.SearchOverviewItems(rootHandle, rootChildIndex, rootChildCount, depth,
-                wildcardItems, wildcardProps, regexProps).Length;
+                descriptionFilters, fieldNameFilters, fieldValueFilters).Length;
         }
 
         public void Setup(Command root, ICliConfig config)

@@ -28,7 +28,7 @@ public class OverviewDumpCommand : ICliCommand
   {
     var rootItem = remoteControl.OverviewRootItem();
     var lastChildCount = remoteControl.GetOverviewItemChildCount(rootItem);
-    OverviewUtils.GetScopedFilters(wildcard, regex, scope, out var wildcardScoped, out var regexScoped, out var nullScoped);
+    OverviewUtils.GetScopedFilters(wildcard, regex, scope, out var descriptionFilters, out var fieldNameFilters, out var fieldValueFilters);
     var printedCount = 0;
 
     while (true)
@@ -51,7 +51,7 @@ public class OverviewDumpCommand : ICliCommand
       if (addCount < 0)
         addCount = 0;
 
-      var items = remoteControl.SearchOverviewItems(rootItem, newChildCount - addCount, addCount, 0, wildcardScoped, regexScoped, nullScoped);
+      var items = remoteControl.SearchOverviewItems(rootItem, newChildCount - addCount, addCount, 0, descriptionFilters, fieldNameFilters, fieldValueFilters);
       printedCount += items.Length;
       if (items.Length > 20)
         console.Out.WriteLine("...");
@@ -125,8 +125,8 @@ public class OverviewDumpCommand : ICliCommand
           var rootItem = remoteControl.OverviewRootItem();
           OverviewUtils.GetChildRange(remoteControl, rootItem, args.RootCount, out var rootItemIndexStart, out var rootItemCount);
 
-          OverviewUtils.GetScopedFilters(args.Wildcard, args.Regex, args.Scope, out var wildcardScoped, out var regexScoped, out var nullScoped);
-          var childItems = remoteControl.SearchOverviewItems(rootItem, rootItemIndexStart, rootItemCount, 0, wildcardScoped, regexScoped, nullScoped);
+          OverviewUtils.GetScopedFilters(args.Wildcard, args.Regex, args.Scope, out var descriptionFilters, out var fieldNameFilters, out var fieldValueFilters);
+          var childItems = remoteControl.SearchOverviewItems(rootItem, rootItemIndexStart, rootItemCount, 0, descriptionFilters, fieldNameFilters, fieldValueFilters);
           if (childItems.Length == 0)
             return 1;
 

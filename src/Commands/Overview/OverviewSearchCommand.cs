@@ -19,7 +19,7 @@ namespace BluetoothAnalyzerCli.Commands.Overview
                 int rootHandle = remoteControl.OverviewRootItem();
                 int lastCount = remoteControl.GetOverviewItemChildCount(rootHandle);
 
-                OverviewUtils.GetScopedFilters(wildcard, regex, scope, out string[] descriptionFilters, out string[] filedNameFilters, out string[] fieldValueFilters);
+                OverviewUtils.GetScopedFilters(wildcard, regex, scope, out string[] descriptionFilters, out string[] fieldNameFilters, out string[] fieldValueFilters);
 
                 int itemsCount = 0;
                 while (true)
@@ -43,7 +43,7 @@ namespace BluetoothAnalyzerCli.Commands.Overview
                         newItemsCount = 0;
 
                     var items = remoteControl.SearchOverviewItems(rootHandle, newCount - newItemsCount, 
-                        newItemsCount, depth, descriptionFilters, filedNameFilters, fieldValueFilters);
+                        newItemsCount, depth, descriptionFilters, fieldNameFilters, fieldValueFilters);
                     if(items.Length > ItemsDisplayCount)
                         console.Out.WriteLine("...");
                     foreach (var item in items.Reverse().Take(ItemsDisplayCount).Reverse())
@@ -73,11 +73,11 @@ namespace BluetoothAnalyzerCli.Commands.Overview
                         
                         var rootHandle = remoteControl.OverviewRootItem();
 
-                        OverviewUtils.GetChildRange(remoteControl, rootHandle, args.RootCount, out int firstRoot, out int lastRoot);
-                        OverviewUtils.GetScopedFilters(args.Wildcard, args.Regex, args.Scope, out string[] descriptionFilters, out string[] filedNameFilters, out string[] fieldValueFilters);
+                        OverviewUtils.GetChildRange(remoteControl, rootHandle, args.RootCount, out int rootIndex, out int rootCount);
+                        OverviewUtils.GetScopedFilters(args.Wildcard, args.Regex, args.Scope, out string[] descriptionFilters, out string[] fieldNameFilters, out string[] fieldValueFilters);
 
-                        var found = remoteControl.SearchOverviewItems(rootHandle, firstRoot, lastRoot, args.Depth,
-                            descriptionFilters, filedNameFilters, fieldValueFilters);
+                        var found = remoteControl.SearchOverviewItems(rootHandle, rootIndex, rootCount, args.Depth,
+                            descriptionFilters, fieldNameFilters, fieldValueFilters);
                         if (found.Length == 0)
                             return 1;
 

@@ -52,13 +52,13 @@ namespace BluetoothAnalyzerCli.Commands.Overview.Item
                     common.Execute(remoteControl =>
                     {
                         int item = OverviewItemUtils.GetItemHandle(remoteControl, args.TreePath);
-                        OverviewUtils.GetChildRange(remoteControl, item, args.ChildCount, out int first, out int last);
+                        OverviewUtils.GetChildRange(remoteControl, item, args.ChildCount, out int first, out int count);
 
                         OverviewUtils.GetScopedFilters(args.Wildcard, args.Regex, args.Scope,
-                            out string[] overviewWildcards, out string[] overviewRegex, out string[] comparisonRegex);
+                            out string[] descriptionFilters, out string[] fieldNameFilters, out string[] fieldValueFilters);
 
-                        int[] children = remoteControl.SearchOverviewItems(item, first, last, 0,
-                            overviewWildcards, overviewRegex, comparisonRegex);
+                        int[] children = remoteControl.SearchOverviewItems(item, first, count, 0,
+                            descriptionFilters, fieldNameFilters, fieldValueFilters);
                         if (children.Length == 0)
                             return 1;
 

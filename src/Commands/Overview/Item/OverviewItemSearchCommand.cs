@@ -13,14 +13,14 @@ public class OverviewItemSearchCommand : ICliCommand
                     var parentHandle = OverviewItemUtils.GetItemHandle(remoteControl, args.TreePath);
 
                     OverviewUtils.GetChildRange(remoteControl, parentHandle, int.MaxValue,
-                        out var minChildIndex, out var maxChildIndex);
+                        out var childIndex, out var childCount);
 
                     OverviewUtils.GetScopedFilters(args.Wildcard, args.Regex, args.Scope,
-                        out var includeFilters, out var combinedInclusiveFilters, out var exclusiveFilters);
+                        out var descriptionFilters, out var fieldNameFilters, out var fieldValueFilters);
 
                     var matchedItems = remoteControl.SearchOverviewItems(parentHandle, 
-                        minChildIndex, maxChildIndex, args.Depth,
-                        includeFilters, combinedInclusiveFilters, exclusiveFilters);
+                        childIndex, childCount, args.Depth,
+                        descriptionFilters, fieldNameFilters, fieldValueFilters);
 
                     if (matchedItems.Length == 0)
                     {
