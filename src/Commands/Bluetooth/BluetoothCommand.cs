@@ -8,13 +8,13 @@ public class BluetoothCommand : ICliCommand
 {
     public void Setup(Command root, ICliConfig config)
     {
-        var cmdLocation = new Command("bluetooth", "Operations related to Bluetooth");
-        root.AddCommand(cmdLocation);
+        var cmdBluetooth = new Command("bluetooth", "Operations related to Bluetooth");
+        root.AddCommand(cmdBluetooth);
 
-        cmdLocation.Handler = CommandHandler.Create<IHelpBuilder>(help => help.Write(cmdLocation));
+        cmdBluetooth.Handler = CommandHandler.Create<IHelpBuilder>(help => help.Write(cmdBluetooth));
 
-        new BluetoothAddKeyCommand().Setup(cmdLocation, config);
-        new BluetoothSetDeviceFilterCommand().Setup(cmdLocation, config);
-        new BluetoothExportAudioCommand().Setup(cmdLocation, config);
+        new BluetoothAddKeyCommand().Setup(cmdBluetooth, config);
+        new BluetoothSetDeviceFilterCommand().Setup(cmdBluetooth, config);
+        new BluetoothExportAudioCommand().Setup(cmdBluetooth, config);
     }
 }

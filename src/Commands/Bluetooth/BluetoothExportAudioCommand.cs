@@ -7,7 +7,7 @@ public class BluetoothExportAudioCommand : ICliCommand
 {
     public void Setup(Command root, ICliConfig config)
     {
-        var commandAddKey = new Command("export-audio", "Export all audio of the loaded file to the specified folder")
+        var commandExportAudio = new Command("export-audio", "Export all audio of the loaded file to the specified folder")
         {
             Handler = CommandHandler.Create((CliCommonArgs common, string path) =>
             {
@@ -20,11 +20,11 @@ public class BluetoothExportAudioCommand : ICliCommand
             })
         };
 
-        commandAddKey.AddArgument(new Argument<string>("path")
+        commandExportAudio.AddArgument(new Argument<string>("path")
         {
             Description = "Directory to store the audio files (on the server side)", Arity = ArgumentArity.ExactlyOne
         });
 
-        root.AddCommand(commandAddKey);
+        root.AddCommand(commandExportAudio);
     }
 }

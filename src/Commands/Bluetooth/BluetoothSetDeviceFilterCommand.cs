@@ -38,7 +38,7 @@ public class BluetoothSetDeviceFilterCommand : ICliCommand
 
     public void Setup(Command root, ICliConfig config)
     {
-        var commandAddKey = new ExtendedCommand("set-device-filter", "Configure the device filter")
+        var commandSetDeviceFilter = new ExtendedCommand("set-device-filter", "Configure the device filter")
         {
             Handler = CommandHandler.Create((CliCommonArgs common, string mode, IEnumerable<string> bdaddr) =>
             {
@@ -51,18 +51,18 @@ public class BluetoothSetDeviceFilterCommand : ICliCommand
             })
         };
 
-        commandAddKey.AddArgument(new Argument<string>("mode")
+        commandSetDeviceFilter.AddArgument(new Argument<string>("mode")
         {
             Description = "Mode (keep-all, keep-involving, keep-only, exclude-background)",
             Arity = ArgumentArity.ExactlyOne
         });
-        commandAddKey.AddArgument(new Argument<string>("bdaddr")
+        commandSetDeviceFilter.AddArgument(new Argument<string>("bdaddr")
         {
             Description = "BDADDR to be added to te filter (as 6 hex bytes)", Arity = ArgumentArity.ZeroOrMore
         });
-        commandAddKey.AddExamples(("exclude-background", "Sets the filter to Exclude Background"),
+        commandSetDeviceFilter.AddExamples(("exclude-background", "Sets the filter to Exclude Background"),
             ("keep-only BADC0FFEE123 DEADBEEF1234", "Sets the filter to Keep Only with the specified BDADDRs"));
 
-        root.AddCommand(commandAddKey);
+        root.AddCommand(commandSetDeviceFilter);
     }
 }

@@ -87,8 +87,8 @@ namespace BluetoothAnalyzerCli.Commands.Overview
                     counts[i] += CountCondition(remoteControl, rootHandle,
                         newRootChildCount - newRootChildCountDelta, newRootChildCountDelta,
                         depth, filter, scope);
-                    var str = $"{{0,{filterWidth}}}  {{1}}";
-                    console.Out.WriteLine(string.Format(str, filter, counts[i]));
+                    var lineFormat = $"{{0,{filterWidth}}}  {{1}}";
+                    console.Out.WriteLine(string.Format(lineFormat, filter, counts[i]));
                 }
                 rootChildCount = newRootChildCount;
                 Thread.Sleep(200);

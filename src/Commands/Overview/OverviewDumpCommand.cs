@@ -85,14 +85,14 @@ public class OverviewDumpCommand : ICliCommand
   {
     var description = remoteControl.GetOverviewItemDescription(item);
     var timePs = remoteControl.GetOverviewItemTimeInPicoseconds(item);
-    var x = outputItem.AddChild()
+    var outputChild = outputItem.AddChild()
       .SetValues(timePs.Time(), description);
 
     if (depth <= 0)
       return;
 
     var itemChildren = OverviewUtils.EnumerateChildren(remoteControl, item, childCount);
-    AddItems(remoteControl, x, itemChildren, childCount, depth - 1);
+    AddItems(remoteControl, outputChild, itemChildren, childCount, depth - 1);
   }
 
   private static void AddItems(AnalyzerRemoteControlPrx remoteControl, OutputItem outputItem, int[] items, int childCount, int depth)

@@ -8,7 +8,7 @@ public class OverviewGetCommand : ICliCommand
 {
   public void Setup(Command root, ICliConfig config)
   {
-    var list = new Command("get", "Get the active overview")
+    var get = new Command("get", "Get the active overview")
     {
       Handler = CommandHandler.Create<CliCommonArgs>(common =>
       {
@@ -22,6 +22,6 @@ public class OverviewGetCommand : ICliCommand
         });
       }),
     };
-    root.AddCommand(list);
+    root.AddCommand(get);
   }
 }

@@ -10,7 +10,7 @@ public class CloudAppInfoCommand : ICliCommand
 {
     public void Setup(Command root, ICliConfig config)
     {
-        var commandStart = new Command("info", "Display information of specific running cloud app instance")
+        var commandInfo = new Command("info", "Display information of specific running cloud app instance")
         {
             Handler = CommandHandler.Create((CliCommonArgs common, string serverUrl, string instanceId, OutputFormat format) =>
             {
@@ -48,17 +48,17 @@ public class CloudAppInfoCommand : ICliCommand
             })
         };
 
-        commandStart.AddArgument(new Argument<string>(() => CliAppParams.CloudInstanceId)
+        commandInfo.AddArgument(new Argument<string>(() => CliAppParams.CloudInstanceId)
         {
             Name = "instance-id",
             Description = "Instance ID of the cloud app",
             Arity = ArgumentArity.ZeroOrOne
         });
-        commandStart.AddOption(new Option("--format", "Output format")
+        commandInfo.AddOption(new Option("--format", "Output format")
         {
             Argument = new Argument<OutputFormat>(() => config.Cloud.App.Info.Format) { Arity = ArgumentArity.ZeroOrOne }
         });
         
-        root.AddCommand(commandStart);
+        root.AddCommand(commandInfo);
     }
 }

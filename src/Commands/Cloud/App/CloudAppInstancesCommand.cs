@@ -10,7 +10,7 @@ public class CloudAppInstancesCommand : ICliCommand
 {
     public void Setup(Command root, ICliConfig config)
     {
-        var commandVersions = new Command("instances", "List running instances of the cloud app")
+        var commandInstances = new Command("instances", "List running instances of the cloud app")
         {
             Handler = CommandHandler.Create((CliCommonArgs common, string serverUrl, OutputFormat format) =>
             {
@@ -51,11 +51,11 @@ public class CloudAppInstancesCommand : ICliCommand
             })
         };
 
-        commandVersions.AddOption(new Option("--format", "Output format")
+        commandInstances.AddOption(new Option("--format", "Output format")
         {
             Argument = new Argument<OutputFormat>(() => config.Cloud.App.Instances.Format) { Arity = ArgumentArity.ZeroOrOne }
         });
 
-        root.AddCommand(commandVersions);
+        root.AddCommand(commandInstances);
     }
 }

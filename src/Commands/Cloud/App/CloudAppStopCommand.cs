@@ -9,7 +9,7 @@ public class CloudAppStopCommand : ICliCommand
 {
     public void Setup(Command root, ICliConfig config)
     {
-        var commandStart = new Command("stop", "Stop a running cloud app instance")
+        var commandStop = new Command("stop", "Stop a running cloud app instance")
         {
             Handler = CommandHandler.Create((CliCommonArgs common, string serverUrl, string instanceId) =>
             {
@@ -27,13 +27,13 @@ public class CloudAppStopCommand : ICliCommand
             })
         };
 
-        commandStart.AddArgument(new Argument<string>(() => CliAppParams.CloudInstanceId)
+        commandStop.AddArgument(new Argument<string>(() => CliAppParams.CloudInstanceId)
         {
             Name = "instance-id",
             Description = "Instance ID of the cloud app",
             Arity = ArgumentArity.ZeroOrOne
         });
 
-        root.AddCommand(commandStart);
+        root.AddCommand(commandStop);
     }
 }

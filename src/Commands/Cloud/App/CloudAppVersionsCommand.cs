@@ -7,7 +7,7 @@ namespace BluetoothAnalyzerCli.Commands.Cloud.App;
 
 public class CloudAppVersionsCommand : ICliCommand
 {
-    private static readonly DateTime VersionEpoc = new DateTime(2000, 1, 1);
+    private static readonly DateTime VersionEpoch = new DateTime(2000, 1, 1);
 
     public void Setup(Command root, ICliConfig config)
     {
@@ -26,7 +26,7 @@ public class CloudAppVersionsCommand : ICliCommand
                     foreach (var version in versions)
                     {
                         output.Root.AddChild().SetValues(version.ToString(),
-                            VersionEpoc.AddDays(version.Build).ToShortDateString());
+                            VersionEpoch.AddDays(version.Build).ToShortDateString());
                     }
 
                     output.Print(common.Console, OutputPrinterFactory.Create(format));
