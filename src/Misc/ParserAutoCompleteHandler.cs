@@ -19,8 +19,7 @@ namespace BluetoothAnalyzerCli.Misc
 
             var startsWith = suggestions.Where(s => s.StartsWith(text, StringComparison.InvariantCultureIgnoreCase));
             var doesNotStartWith = suggestions.Where(s => !s.StartsWith(text, StringComparison.InvariantCultureIgnoreCase));
-            var sorted = startsWith.Concat(doesNotStartWith).ToArray();
-            return sorted;
+            return startsWith.Concat(doesNotStartWith).ToArray();
         }
 
         private static string Prefix(ParseResult parseResult, string suggestion)

@@ -38,7 +38,7 @@ public class AppShowTasksCommand : ICliCommand
                         output.Root.AddChildren(tasks
                                                   .Select(t => new OutputItem()
                                                                    .SetValues(t.Name,
-                                                                              ((OutputValue)Formatter.Percent(t.ProgressPercent)).Visible(t.ProgressApplicable)))
+                                                                              Formatter.Percent(t.ProgressPercent).Visible(t.ProgressApplicable)))
                                                   .ToArray());
 
                         output.Print(common.Console, OutputPrinterFactory.Create(format));

@@ -12,7 +12,7 @@ public class FileInfoCommand : ICliCommand
                 common.Execute(remoteControl =>
                 {
                     var fileInfo = remoteControl.GetTraceFileInfo();
-                    if (fileInfo == null! || string.IsNullOrWhiteSpace(fileInfo.Path))
+                    if (fileInfo == null || string.IsNullOrWhiteSpace(fileInfo.Path))
                     {
                         common.Console.WriteError(["Not available"]);
                         return 1;

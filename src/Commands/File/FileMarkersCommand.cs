@@ -10,7 +10,7 @@ public class FileMarkersCommand : ICliCommand
                 common.Execute(remoteControl =>
                 {
                     var currentMarkers = remoteControl.GetMarkers();
-                    if (currentMarkers == null! || currentMarkers.Length == 0)
+                    if (currentMarkers == null || currentMarkers.Length == 0)
                     {
                         common.Console.WriteError(["No markers available"]);
                         return 1;

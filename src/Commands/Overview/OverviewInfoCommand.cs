@@ -23,7 +23,7 @@ public class OverviewInfoCommand : ICliCommand
           var rootItemCount = remoteControl.GetOverviewItemChildCount(rootItem);
           var output = new Output()
             .AddSimpleNameValue(
-            ("Selected Overview", (OutputValue)(overviewName ?? "None")),
+            ("Selected Overview", overviewName ?? "None"),
             ("Selected Protocol Layer", protocolLayerName),
             ("Current Query", string.IsNullOrWhiteSpace(query) ? "\"\"" : query),
             ("Root Items Count", rootItemCount.Dec()));

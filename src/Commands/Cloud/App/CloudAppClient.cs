@@ -87,8 +87,7 @@ namespace BluetoothAnalyzerCli.Commands.Cloud.App
             var response = Client.PostAsync(new Uri(server, EndpointInstance), CreateJsonContent(jsonRequest)).Result;
             HandleUnsuccessfulResponse(response);
             var json = response.Content.ReadAsStringAsync().Result;
-            var info = JsonSerializer.Deserialize(json, CloudAppClientJsonSourceGenerationContext.Default.InstanceInfo);
-            return info;
+            return JsonSerializer.Deserialize(json, CloudAppClientJsonSourceGenerationContext.Default.InstanceInfo);
         }
 
         public static void StopInstance(Uri server, string instanceId)
