@@ -3,9 +3,9 @@ namespace BluetoothAnalyzerCli.Misc;
 using System.CommandLine;
 
 /// <summary>Interface for getting command examples.</summary>
-/// <seealso cref="CliSymbolExtensions.GetExamples"/>
-/// <seealso cref="CliExamples.Set"/>
-/// <seealso cref="CliCommand"/>
+/// <seealso cref="ExtendedHelpBuilder.WriteExamples"/>
+/// <seealso cref="ExtendedCommand.AddExamples"/>
+/// <seealso cref="ExtendedCommand"/>
 public interface ICommandExamplesSource
 {
     /// <summary>Gets the examples of the command.</summary>
@@ -15,8 +15,8 @@ public interface ICommandExamplesSource
 
 /// <summary>Specifies the scope of a command example.</summary>
 /// <seealso cref="ICommandExamplesSource.Examples"/>
-/// <seealso cref="CliExamples.Set"/>
-/// <seealso cref="CliSymbolExtensions.GetExamples"/>
+/// <seealso cref="ExtendedCommand.AddExamples"/>
+/// <seealso cref="ExtendedHelpBuilder.WriteExamples"/>
 public enum ExampleScope
 {
     /// <summary>Apply the example to the <i>current</i> command and all its <i>descendant</i> subcommands.</summary>

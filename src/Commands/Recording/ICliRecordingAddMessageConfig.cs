@@ -3,7 +3,7 @@ namespace BluetoothAnalyzerCli.Commands.Recording;
 using Config.Net;
 using Pelrivia.Platform.NetworkRemoteControl.Analyzer;
 
-/// <summary>Message configuration file interface for the <c>recording add message</c> command.</summary>
+/// <summary>Message configuration file interface for the <c>recording add-message</c> command.</summary>
 /// <remarks>Example configuration files:
 /// <code lang="yaml">
 /// severity: Error
@@ -14,7 +14,7 @@ using Pelrivia.Platform.NetworkRemoteControl.Analyzer;
 /// severity: Warning
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingAddMessageCommand"/>
+/// <seealso cref="RecordingAddMessageCommand"/>
 /// <seealso cref="MessageSeverity"/>
 public interface ICliRecordingAddMessageConfig
 {

@@ -23,14 +23,14 @@ using Misc.Output;
 ///   format: Csv
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingCommand"/>
-/// <seealso cref="CliRecordingOptionsCommand"/>
-/// <seealso cref="CliRecordingOptionsShowCommand"/>
-/// <seealso cref="CliRecordingOptionsSaveCommand"/>
-/// <seealso cref="CliRecordingListCommand"/>
-/// <seealso cref="CliRecordingStopSaveCommand"/>
-/// <seealso cref="CliRecordingAddMessageCommand"/>
-/// <seealso cref="CliRecordingStatusCommand"/>
+/// <seealso cref="RecordingCommand"/>
+/// <seealso cref="RecordingOptionsCommand"/>
+/// <seealso cref="RecordingOptionsShowCommand"/>
+/// <seealso cref="RecordingOptionsSaveCommand"/>
+/// <seealso cref="RecordingListCommand"/>
+/// <seealso cref="RecordingStopSaveCommand"/>
+/// <seealso cref="RecordingAddMessageCommand"/>
+/// <seealso cref="RecordingStatusCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliRecordingConfig
 {

@@ -10,7 +10,7 @@ using Misc.Output;
 /// format: Csv
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingListCommand"/>
+/// <seealso cref="RecordingListCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliRecordingListConfig
 {

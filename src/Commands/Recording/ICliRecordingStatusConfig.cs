@@ -10,7 +10,7 @@ using Misc.Output;
 /// format: Json
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingStatusCommand"/>
+/// <seealso cref="RecordingStatusCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliRecordingStatusConfig
 {

@@ -8,7 +8,7 @@ using Config.Net;
 /// overwrite: true
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingStopSaveCommand"/>
+/// <seealso cref="RecordingStopSaveCommand"/>
 public interface ICliRecordingStopSaveConfig
 {
     /// <summary>Whether to overwrite external file if it already exists.</summary>

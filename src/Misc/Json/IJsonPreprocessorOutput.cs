@@ -1,8 +1,8 @@
 namespace BluetoothAnalyzerCli.Misc.Json;
 
-/// <summary>A simple interface for pushing data from <see cref="Preprocessor"/>.</summary>
-/// <seealso cref="Preprocessor"/>
-/// <seealso cref="CliOutput"/>
+/// <summary>A simple interface for pushing data from <see cref="JsonPreprocessor"/>.</summary>
+/// <seealso cref="JsonPreprocessor"/>
+/// <seealso cref="JsonPrettyOutput"/>
 public interface IJsonPreprocessorOutput
 {
     /// <summary>Handle a name literal.</summary>
@@ -28,6 +28,6 @@ public interface IJsonPreprocessorOutput
     /// <summary>Handle an event indicating exit JSON array.</summary>
     void ExitArray();
 
-    /// <summary>Returns <see langword="true"/> if anything was read from the stream passed in to <see cref="Preprocessor.Preprocess"/> method, <see langword="false"/> otherwise.</summary>
+    /// <summary>Returns <see langword="true"/> if anything was read from the stream passed in to <see cref="JsonPreprocessor.Process"/> method, <see langword="false"/> otherwise.</summary>
     bool Done();
 }

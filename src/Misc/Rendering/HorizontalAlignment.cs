@@ -1,7 +1,7 @@
 namespace BluetoothAnalyzerCli.Misc.Rendering;
 
 /// <summary>Horizontal alignment of a table cell content.</summary>
-/// <seealso cref="Column"/>
+/// <seealso cref="Column{T}"/>
 internal enum HorizontalAlignment
 {
     /// <summary>Align to the left.</summary>

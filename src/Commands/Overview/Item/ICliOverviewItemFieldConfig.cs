@@ -4,7 +4,7 @@ using Config.Net;
 using Misc;
 using Misc.Output;
 
-/// <summary>Field configuration file interface for the <c>overview item show field</c> command.</summary>
+/// <summary>Field configuration file interface for the <c>overview item field</c> command.</summary>
 /// <remarks>Example configuration file:
 /// <code lang="yaml">
 /// dec: true
@@ -13,7 +13,7 @@ using Misc.Output;
 /// format: Json
 /// </code>
 /// </remarks>
-/// <seealso cref="CliOverviewItemShowFieldCommand"/>
+/// <seealso cref="OverviewItemFieldCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliOverviewItemFieldConfig
 {

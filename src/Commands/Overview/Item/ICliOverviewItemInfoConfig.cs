@@ -4,13 +4,13 @@ using Config.Net;
 using Misc;
 using Misc.Output;
 
-/// <summary>Information configuration file interface for the <c>overview item show information</c> command.</summary>
+/// <summary>Information configuration file interface for the <c>overview item info</c> command.</summary>
 /// <remarks>Example configuration file:
 /// <code lang="yaml">
 /// format: Csv
 /// </code>
 /// </remarks>
-/// <seealso cref="CliOverviewItemShowInformationCommand"/>
+/// <seealso cref="OverviewItemInfoCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliOverviewItemInfoConfig
 {

@@ -3,14 +3,14 @@ namespace BluetoothAnalyzerCli.Commands.Overview.Item;
 using Config.Net;
 using Pelrivia.Platform.NetworkRemoteControl.Analyzer;
 
-/// <summary>Mark configuration file interface for the <c>overview item add mark</c> command.</summary>
+/// <summary>Mark configuration file interface for the <c>overview item mark</c> command.</summary>
 /// <remarks>Example configuration file:
 /// <code lang="yaml">
 /// text: Marker text
 /// color: Green
 /// </code>
 /// </remarks>
-/// <seealso cref="CliOverviewItemAddMarkCommand"/>
+/// <seealso cref="OverviewItemMarkCommand"/>
 /// <seealso cref="MarkerColor"/>
 public interface ICliOverviewItemMarkConfig
 {

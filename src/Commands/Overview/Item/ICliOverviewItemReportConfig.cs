@@ -4,7 +4,7 @@ using Config.Net;
 using Misc;
 using Misc.Output;
 
-/// <summary>Report configuration file interface for the <c>overview item show report</c> command.</summary>
+/// <summary>Report configuration file interface for the <c>overview item report</c> command.</summary>
 /// <remarks>Example configuration file:
 /// <code lang="yaml">
 /// wildcard: "Preamble;Syn Word;Access Address"
@@ -15,7 +15,7 @@ using Misc.Output;
 /// format: Csv
 /// </code>
 /// </remarks>
-/// <seealso cref="CliOverviewItemShowReportCommand"/>
+/// <seealso cref="OverviewItemReportCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliOverviewItemReportConfig
 {

@@ -4,7 +4,7 @@ using Config.Net;
 using Misc;
 using Misc.Output;
 
-/// <summary>Search configuration file interface for the <c>overview item show search</c> command.</summary>
+/// <summary>Search configuration file interface for the <c>overview item search</c> command.</summary>
 /// <remarks>Example configuration file:
 /// <code lang="yaml">
 /// depth: 4
@@ -13,7 +13,7 @@ using Misc.Output;
 /// format: Json
 /// </code>
 /// </remarks>
-/// <seealso cref="CliOverviewItemShowSearchCommand"/>
+/// <seealso cref="OverviewItemSearchCommand"/>
 /// <seealso cref="OverviewItemMatchingScope"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliOverviewItemSearchConfig

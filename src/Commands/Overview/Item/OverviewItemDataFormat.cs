@@ -12,7 +12,7 @@ using System.CommandLine.Rendering;
 ///   <item>In the context of the data output, everything that is not the binary data formatting itself, will be printed to the <c>stderr</c> stream.</item>
 /// </list>
 /// </remarks>
-/// <seealso cref="ICliOverviewItemFieldConfig"/>
+/// <seealso cref="ICliOverviewItemDataConfig"/>
 public enum OverviewItemDataFormat
 {
     /// <summary>Pretty format, containing the offset in hex number representation, the hex dump on the left side and the the same hex dump printed again but with the visual ASCII character representation on the right side.</summary>

@@ -11,7 +11,7 @@ using Misc.Output;
 ///   format: Json
 /// </code>
 /// </remarks>
-/// <seealso cref="CliOverviewLayerCommand"/>
+/// <seealso cref="OverviewLayerCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliOverviewLayerConfig
 {

@@ -10,7 +10,7 @@ using Misc.Output;
 /// format: Json
 /// </code>
 /// </remarks>
-/// <seealso cref="CliOverviewLayerListCommand"/>
+/// <seealso cref="OverviewLayerListCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliOverviewLayerListConfig
 {

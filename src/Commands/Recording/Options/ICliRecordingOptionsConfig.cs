@@ -13,9 +13,9 @@ using Misc;
 ///   show-defaults: true
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingOptionsCommand"/>
-/// <seealso cref="CliRecordingOptionsShowCommand"/>
-/// <seealso cref="CliRecordingOptionsSaveCommand"/>
+/// <seealso cref="RecordingOptionsCommand"/>
+/// <seealso cref="RecordingOptionsShowCommand"/>
+/// <seealso cref="RecordingOptionsSaveCommand"/>
 public interface ICliRecordingOptionsConfig
 {
     /// <summary><c>show</c> subcommand configuration section.</summary>

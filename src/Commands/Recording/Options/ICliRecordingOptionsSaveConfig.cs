@@ -11,7 +11,7 @@ using Misc.Output;
 /// show-defaults: true
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingOptionsSaveCommand"/>
+/// <seealso cref="RecordingOptionsSaveCommand"/>
 /// <seealso cref="OutputFormat"/>
 public interface ICliRecordingOptionsSaveConfig
 {

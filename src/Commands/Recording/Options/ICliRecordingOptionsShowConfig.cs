@@ -10,7 +10,7 @@ using Misc;
 /// show-defaults: true
 /// </code>
 /// </remarks>
-/// <seealso cref="CliRecordingOptionsShowCommand"/>
+/// <seealso cref="RecordingOptionsShowCommand"/>
 public interface ICliRecordingOptionsShowConfig
 {
     /// <summary>Represent all the option items in a flat list (without the functional hierarchy).</summary>
