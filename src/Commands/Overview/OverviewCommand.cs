@@ -185,7 +185,7 @@ namespace BluetoothAnalyzerCli.Commands.Overview
             command.AddOption(new Option("--live")
             {
                 Description = "Live display during active capture (exit with a key)",
-                Argument = new Argument<bool>(() => config.Overview.Search.Live)
+                Argument = new Argument<bool>(() => config.Overview.Count.Live)
                 {
                     Arity = ArgumentArity.ZeroOrOne
                 }
